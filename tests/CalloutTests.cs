@@ -25,6 +25,14 @@ namespace mivoto.Tests
         SessionManager manager;
         Hashtable items = new Hashtable { { "key", "value" } };
         Exception error = new Exception("failed");
+        readonly Hashtable givenItems;
+        readonly Exception givenError;
+
+        public CalloutTests()
+        {
+            givenItems = items;
+            givenError = error;
+        }
 
         object Open(string className)
         {
@@ -47,7 +55,7 @@ namespace mivoto.Tests
         }
 
         /// <summary>The context table and the exception handed in by ref come back as given.</summary>
-        void AssertRefsAsGiven(Hashtable givenItems, Exception givenError)
+        void AssertRefsAsGiven()
         {
             Assert.Same(givenItems, items);
             Assert.Equal("value", items["key"]);
@@ -107,8 +115,6 @@ namespace mivoto.Tests
         public void LifeCycleHooksReturnTrueAndLeaveTheirArguments(string className)
         {
             IIlboCallOut hooks = (IIlboCallOut)Open(className);
-            Hashtable givenItems = items;
-            Exception givenError = error;
             ISessionManager session = manager;
             IContext context = (IContext)hooks;
             Assert.True(hooks.Constructor_Start(ref items));
@@ -127,15 +133,13 @@ namespace mivoto.Tests
             hooks.AddViewInfo_ErrHdlr(ref items, ref session, ref context, ref error);
             Assert.Same(manager, session);
             Assert.Same(hooks, context);
-            AssertRefsAsGiven(givenItems, givenError);
+            AssertRefsAsGiven();
         }
 
         [Theory, MemberData(nameof(Classes))]
         public void DataHooksAnswerNeutralValuesAndChangeNothing(string className)
         {
             IIlboCallOut hooks = (IIlboCallOut)Open(className);
-            Hashtable givenItems = items;
-            Exception givenError = error;
             XmlNode screen = Screen(), givenScreen = screen;
             string before = screen.OuterXml;
             string control = "btnSubmit", link = "main", item = "amount", value = "<value>9</value>";
@@ -181,15 +185,13 @@ namespace mivoto.Tests
                 new object[] { control, link, item, value, variable, name, tab, task, instance, contextValue });
             Assert.Same(givenScreen, screen);
             Assert.Equal(before, screen.OuterXml);
-            AssertRefsAsGiven(givenItems, givenError);
+            AssertRefsAsGiven();
         }
 
         [Theory, MemberData(nameof(Classes))]
         public void TaskHooksReturnTrueWithAnEmptyTargetUrl(string className)
         {
             IIlboCallOut hooks = (IIlboCallOut)Open(className);
-            Hashtable givenItems = items;
-            Exception givenError = error;
             ISessionManager session = manager;
             IContext context = (IContext)hooks;
             IMessage message = manager.GetMessageObject();
@@ -229,7 +231,7 @@ namespace mivoto.Tests
             Assert.True(hooks.ExecuteService_End(ref service));
             Assert.True(hooks.ExecuteService_ErrHdlr(ref service, ref error));
             Assert.Equal("click", service);
-            AssertRefsAsGiven(givenItems, givenError);
+            AssertRefsAsGiven();
         }
 
         [Theory, MemberData(nameof(Classes))]
