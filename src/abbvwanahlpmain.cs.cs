@@ -12,8 +12,9 @@ namespace mivoto
 {
     /// <summary>
     /// Pass-through extension for a screen. Every ILBO and callout hook returns a neutral default:
-    /// null, "", 1, true or nothing. Each catch adds a message tagged with the hook name and an
-    /// ILBO code, then rethrows, except the PerformTask callouts, which return false.
+    /// null, "", 1, true or nothing. Each catch but the Constructor ones adds a message tagged with
+    /// the hook name and an ILBO code, then rethrows, except the PerformTask callouts, which return
+    /// false.
     /// </summary>
     public class abbvwanahlpmain : IILBO, IContext, IIlboCallOut
     {

@@ -5,9 +5,9 @@
  * a neutral value (null, an empty string, true or 1) and assigns none of its ref arguments, so the
  * host's own processing runs unchanged. The three interfaces need both a plain set of methods and
  * Start, End and ErrHdlr variants that receive the same inputs, most of them with a Hashtable of
- * context items added. A failure inside any hook goes through FillMessageObject, which appends to
- * the message object kept in the ASP.NET session, and is then rethrown; the PerformTask stage
- * hooks return false instead of rethrowing.
+ * context items added. A failure inside any hook but the Constructor ones goes through
+ * FillMessageObject, which appends to the message object kept in the ASP.NET session, and is then
+ * rethrown; the PerformTask stage hooks return false instead of rethrowing.
  */
 using System;
 using System.Collections;
@@ -584,7 +584,7 @@ namespace mivoto
         }// InitializeControls
         /// <summary>
         /// ResetControls_Start, _End and _ErrHdlr are empty and share the label abbvwanamain :
-        /// ResetControls() and code ILBO0002 with the plain ResetControls.
+        /// ResetControls(); the plain ResetControls, labelled ep_ui_prf, shares code ILBO0002.
         /// </summary>
         public void ResetControls_Start(ref Hashtable htContextItems)
         {

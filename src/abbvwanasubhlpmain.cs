@@ -1308,8 +1308,8 @@ namespace mivoto
         }
         /// <summary>
         /// Adds one entry to the message list of the session's manager, read from the
-        /// "SessionManager" key of the current HTTP session. Every catch block in this class calls
-        /// it before it returns or rethrows.
+        /// "SessionManager" key of the current HTTP session. Every catch block in this class but
+        /// those of the Constructor hooks calls it before it returns or rethrows.
         /// </summary>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {

@@ -11,8 +11,8 @@ namespace mivoto
 {
     /// <summary>
     /// Screen extension that answers every screen call and every callout hook with a neutral value
-    /// and leaves the screen unchanged. Any error is recorded in the session message list before it
-    /// is passed on.
+    /// and leaves the screen unchanged. Any error outside the Constructor hooks is recorded in the
+    /// session message list before it is passed on.
     /// </summary>
     public class abbvwanasubmain : IILBO, IContext, IIlboCallOut
     {

@@ -1666,8 +1666,8 @@ namespace mivoto
             try
             {
                 // The session manager is looked up in the current HTTP session under the key
-                // "SessionManager". Outside a request, or when that key is absent, this line
-                // throws, and the empty catch below drops the message.
+                // "SessionManager". Outside a request this line throws, and when that key is
+                // absent the next one does; the empty catch below drops the message.
                 ISessionManager manager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The message list belongs to the session manager, so messages added here stay
                 // visible to the rest of the request.

@@ -28,7 +28,9 @@ namespace mivoto
             catch (Exception ex)
             {
                 // Each method records under its own ILBO code, and the hook variants below reuse
-                // the code of the method they extend. Keep the two in step when adding methods.
+                // the code of the method they extend, but for PreProcess2_After_ExecuteService and
+                // PreProcess3_After_ExecuteService, which use PreProcess1's. Keep the two in step
+                // when adding methods.
                 FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
                 // Rethrown as a new Exception with the same message and the original as its inner
                 // exception. Callers lose the original type but keep its stack through
